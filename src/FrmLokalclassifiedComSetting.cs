@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Obsalin.Helper;
 using Sunny.UI;
 using System.Windows.Forms;
 
@@ -176,7 +177,7 @@ namespace Obsalin
 			}
 			catch (Exception ex)
 			{
-				string error = string.Format("", num, ex.Message);
+				string error = string.Format("Step {0}: {1}", num, ex.Message);
 				App.Debug(error, Module1.SERT("\u20EF\u20C8\u20C0\u20C9", 308879526));
 			}
 		}

@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            AppSettings cfg = new AppSettings();
+            AppSession session = new AppSession("lokalclassified", "Lokalclassified.com", cfg);
+            Application.Run(new FrmLokalclassifiedComSetting(session));
+        }
+    }
+}

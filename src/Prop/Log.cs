@@ -1,0 +1,6 @@
+namespace Obsalin.Prop
+{
+    public class Log
+    {
+    }
+}
