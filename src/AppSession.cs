@@ -72,7 +72,7 @@ namespace Obsalin
             this.JmlUpdate = 0;
             this.JmlIgnored = 0;
 
-            // LastUpdate is in UTC and is set only here and in SetData, so editing lists or
+            // LastUpdate is in UTC; this class sets it only here and in SetData, so editing lists or
             // counters in place leaves it unchanged.
             this.LastUpdate = DateTime.UtcNow;
         }

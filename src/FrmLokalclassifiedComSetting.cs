@@ -173,7 +173,7 @@ namespace Obsalin
 				this.Session.Cfg.IntervalDetailMin = Convert.ToInt32(this.IntervalDetailMin.Text);
 				this.Session.Cfg.IntervalDetailMax = Convert.ToInt32(this.IntervalDetailMax.Text);
 				this.Session.Cfg.FilterUrls = this.FilterUrls.Text;
-				this.Session.LastUpdate = DateTime.Now;
+				this.Session.LastUpdate = DateTime.UtcNow;
 			}
 			catch (Exception ex)
 			{
@@ -216,7 +216,7 @@ namespace Obsalin
 			this.LblOptions.Text = current.Options;
 			this.IsSaveOnlyHasPhone.Text = current.IsSaveOnlyHasPhone;
 			this.LblInterval.Text = current.Interval;
-			this.LblIntervalList.Text = current.GetDetail;
+			this.LblIntervalList.Text = current.GetList;
 			this.LblIntervalNextPage.Text = current.NextPage;
 			this.LblIntervalDetail.Text = current.GetDetail;
 			this.LblSecond1.Text = current.Seconds;

@@ -53,6 +53,7 @@ namespace Obsalin.Tests
             Assert.Equal(ct.Options, this.form.Text);
             Assert.Equal(ct.Filters, this.Get<TabPage>("TabFilters").Text);
             Assert.Equal(ct.ResetDefault, this.Get<Button>("BtnReset").Text);
+            Assert.Equal(ct.GetList, this.Get<Label>("LblIntervalList").Text);
             Assert.Contains(this.form, App.TranslateForms);
             this.form.Close();
         }
@@ -124,6 +125,7 @@ namespace Obsalin.Tests
             Assert.Equal(new[] { 2, 3, 4, 5, 6, 7 }, new[] { cfg.IntervalListMin, cfg.IntervalListMax, cfg.IntervalNextPageMin, cfg.IntervalNextPageMax, cfg.IntervalDetailMin, cfg.IntervalDetailMax });
             Assert.Equal("a.com\r\nb.com", cfg.FilterUrls);
             Assert.NotEqual(DateTime.MinValue, this.session.LastUpdate);
+            Assert.Equal(DateTimeKind.Utc, this.session.LastUpdate.Kind);
         }
 
         [Fact]
