@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace Obsalin
 {
@@ -10,7 +9,7 @@ namespace Obsalin
         {
             AppSettings cfg = new AppSettings();
             AppSession session = new AppSession("lokalclassified", "Lokalclassified.com", cfg);
-            Application.Run(new FrmLokalclassifiedComSetting(session));
+            new FrmLokalclassifiedComSetting(session).ShowDialog();
         }
     }
 }
