@@ -223,7 +223,7 @@ namespace Obsalin
 			this.Name = "FrmLokalclassifiedComSetting";
 			this.ClientSize = new Size(480, 470);
 			this.Controls.Add(this.Tab1);
-			this.Load += this.FrmInstagramSetting_Load;
+			this.Load += this.FrmLokalclassifiedComSetting_Load;
 			this.btnOK.Click += this.btnOK_Click;
 			this.ResumeLayout(false);
 		}

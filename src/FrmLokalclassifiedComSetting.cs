@@ -109,7 +109,7 @@ namespace Obsalin
 			}
 		}
 
-		private void FrmInstagramSetting_Load(object sender, EventArgs e)
+		private void FrmLokalclassifiedComSetting_Load(object sender, EventArgs e)
 		{
 			this.SetCfg(this.Session.Cfg);
 			this.SdhInit = true;
