@@ -26,17 +26,17 @@ namespace Obsalin
 			this.LblInterval = new UILabel();
 			this.LblIntervalList = new UILabel();
 			this.IntervalListMin = new UITextBox();
-			this.uiLabel11 = new UILabel();
+			this.LblDash1 = new UILabel();
 			this.IntervalListMax = new UITextBox();
 			this.LblSecond1 = new UILabel();
 			this.LblIntervalNextPage = new UILabel();
 			this.IntervalNextPageMin = new UITextBox();
-			this.uiLabel7 = new UILabel();
+			this.LblDash2 = new UILabel();
 			this.IntervalNextPageMax = new UITextBox();
 			this.LblSecond2 = new UILabel();
 			this.LblIntervalDetail = new UILabel();
 			this.IntervalDetailMin = new UITextBox();
-			this.uiLabel1 = new UILabel();
+			this.LblDash3 = new UILabel();
 			this.IntervalDetailMax = new UITextBox();
 			this.LblSecond3 = new UILabel();
 			this.BtnReset = new UISymbolButton();
@@ -134,11 +134,11 @@ namespace Obsalin
 			this.IntervalListMin.Size = new Size(50, 23);
 			this.TabOptions.Controls.Add(this.IntervalListMin);
 
-			this.uiLabel11.Name = "uiLabel11";
-			this.uiLabel11.Location = new Point(208, 273);
-			this.uiLabel11.Text = "-";
-			this.uiLabel11.AutoSize = true;
-			this.TabOptions.Controls.Add(this.uiLabel11);
+			this.LblDash1.Name = "LblDash1";
+			this.LblDash1.Location = new Point(208, 273);
+			this.LblDash1.Text = "-";
+			this.LblDash1.AutoSize = true;
+			this.TabOptions.Controls.Add(this.LblDash1);
 
 			this.IntervalListMax.Name = "IntervalListMax";
 			this.IntervalListMax.Location = new Point(225, 270);
@@ -160,11 +160,11 @@ namespace Obsalin
 			this.IntervalNextPageMin.Size = new Size(50, 23);
 			this.TabOptions.Controls.Add(this.IntervalNextPageMin);
 
-			this.uiLabel7.Name = "uiLabel7";
-			this.uiLabel7.Location = new Point(208, 303);
-			this.uiLabel7.Text = "-";
-			this.uiLabel7.AutoSize = true;
-			this.TabOptions.Controls.Add(this.uiLabel7);
+			this.LblDash2.Name = "LblDash2";
+			this.LblDash2.Location = new Point(208, 303);
+			this.LblDash2.Text = "-";
+			this.LblDash2.AutoSize = true;
+			this.TabOptions.Controls.Add(this.LblDash2);
 
 			this.IntervalNextPageMax.Name = "IntervalNextPageMax";
 			this.IntervalNextPageMax.Location = new Point(225, 300);
@@ -186,11 +186,11 @@ namespace Obsalin
 			this.IntervalDetailMin.Size = new Size(50, 23);
 			this.TabOptions.Controls.Add(this.IntervalDetailMin);
 
-			this.uiLabel1.Name = "uiLabel1";
-			this.uiLabel1.Location = new Point(208, 333);
-			this.uiLabel1.Text = "-";
-			this.uiLabel1.AutoSize = true;
-			this.TabOptions.Controls.Add(this.uiLabel1);
+			this.LblDash3.Name = "LblDash3";
+			this.LblDash3.Location = new Point(208, 333);
+			this.LblDash3.Text = "-";
+			this.LblDash3.AutoSize = true;
+			this.TabOptions.Controls.Add(this.LblDash3);
 
 			this.IntervalDetailMax.Name = "IntervalDetailMax";
 			this.IntervalDetailMax.Location = new Point(225, 330);
