@@ -118,8 +118,7 @@ namespace Obsalin
 
 		private void BtnReset_Click(object sender, EventArgs e)
 		{
-			AppSettings cfg = new AppSettings();
-			this.SetCfg(cfg);
+			this.SetCfg(new AppSettings());
 		}
 
 		private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -129,13 +128,13 @@ namespace Obsalin
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			int num = 0;
+			int step = 0;
 			try
 			{
-				num = 1;
+				step = 1;
 				this.Session.Cfg.PhoneFormat = this.PhoneFormat.Text;
 				this.Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
-				num = 2;
+				step = 2;
 				if (this.IntervalListMin.Text == Module1.SERT("\uDFEF", 641195999))
 				{
 					this.IntervalListMin.Text = Module1.SERT("惓", 346513634);
@@ -164,7 +163,7 @@ namespace Obsalin
 				{
 					this.FilterUrls.Text = StringHelper.Left(this.FilterUrls.Text, this.FilterUrls.Text.Length - 1);
 				}
-				num = 3;
+				step = 3;
 				this.Session.Cfg.IsSaveOnlyHasPhone = this.IsSaveOnlyHasPhone.Checked;
 				this.Session.Cfg.IntervalListMin = Convert.ToInt32(this.IntervalListMin.Text);
 				this.Session.Cfg.IntervalListMax = Convert.ToInt32(this.IntervalListMax.Text);
@@ -177,8 +176,7 @@ namespace Obsalin
 			}
 			catch (Exception ex)
 			{
-				string error = string.Format("Step {0}: {1}", num, ex.Message);
-				App.Debug(error, Module1.SERT("\u20EF\u20C8\u20C0\u20C9", 308879526));
+				App.Debug(string.Format("Step {0}: {1}", step, ex.Message), Module1.SERT("\u20EF\u20C8\u20C0\u20C9", 308879526));
 			}
 		}
 
@@ -228,37 +226,34 @@ namespace Obsalin
 
 		public void SetFilterPhoneInitial()
 		{
-			string text = "";
+			string info = "";
 			try
 			{
 				this.FilterPhoneInitial.Text = this.FilterPhoneInitial.Text.Replace(Module1.SERT("\u0613", 788334132), "");
 				this.Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
 				if (!string.IsNullOrEmpty(this.PhoneFormat.Text) && !string.IsNullOrEmpty(this.FilterPhoneInitial.Text))
 				{
-					string @string = StringHelper.GetBetween(this.PhoneFormat.Text, Module1.SERT("\uDC78", 439147600), Module1.SERT("\uFADE", 2096626423));
+					string prefix = StringHelper.GetBetween(this.PhoneFormat.Text, Module1.SERT("\uDC78", 439147600), Module1.SERT("\uFADE", 2096626423));
 					if (!string.IsNullOrEmpty(this.FilterPhoneInitial.Text))
 					{
-						string text2 = this.FilterPhoneInitial.Text;
-						string separator = Module1.SERT("嚨", 1160074899);
-						StringSplitOptions options = StringSplitOptions.None;
-						string[] array = text2.Split(new string[1]
+						string[] initials = this.FilterPhoneInitial.Text.Split(new string[]
 						{
-							separator
-						}, options);
-						List<string> list = new List<string>();
-						foreach (string text3 in array)
+							Module1.SERT("嚨", 1160074899)
+						}, StringSplitOptions.None);
+						List<string> examples = new List<string>();
+						foreach (string initial in initials)
 						{
-							list.Add(string.Concat(@string, text3, Module1.SERT("\uE1AB\uE1AB", 1019863507)));
+							examples.Add(string.Concat(prefix, initial, Module1.SERT("\uE1AB\uE1AB", 1019863507)));
 						}
-						text = string.Join(Module1.SERT("爛爗", 1957130807), list);
+						info = string.Join(Module1.SERT("爛爗", 1957130807), examples);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				App.Debug("" + ex.Message, Module1.SERT("較輴輴輩輴", 91852614));
+				App.Debug(ex.Message, Module1.SERT("較輴輴輩輴", 91852614));
 			}
-			this.FilterPhoneInitialInfo.Text = text + Module1.SERT("\uDC85\uDC8B", 901045419) + BaseConfig<CT>.Current.PhoneInitial;
+			this.FilterPhoneInitialInfo.Text = info + Module1.SERT("\uDC85\uDC8B", 901045419) + BaseConfig<CT>.Current.PhoneInitial;
 		}
 
 		protected override void Dispose(bool disposing)
